@@ -1,4 +1,3 @@
-using Online.Shopping.Store;
 using System;
 using System.Linq;
 using System.Web;
